@@ -3,6 +3,8 @@ using evrivo.excel.Abstractions.Attributes;
 using evrivo.excel.Abstractions.Dtos;
 using Xunit;
 
+namespace evrivo.excel.Abstractions.Tests;
+
 public class AttributeTests {
     [ExcelClass("Orders")]
     class Order {
